@@ -7,10 +7,7 @@ namespace CairoDesktop.Common.Logging
     /// </summary>
     public static class CyoLogger
     {
-        /// <summary>
-        /// Default ANSI marshaling binds OutputDebugStringA, so non-ANSI characters may be lost.
-        /// </summary>
-        [DllImport("kernel32.dll", EntryPoint = "OutputDebugString")]
+        [DllImport("kernel32.dll", EntryPoint = "OutputDebugString", CharSet = CharSet.Unicode)]
         public static extern void OutputDebugString(string lpOutputString);
 
         public static void Log(string str)

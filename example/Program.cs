@@ -1,0 +1,4 @@
+using CairoDesktop.Common.Logging;
+
+foreach (var message in args)
+    CyoLogger.Log(message);
